@@ -57,8 +57,10 @@ namespace fenravio
         public void AddListaPeloNumeroMeme(int numeroMeme)
         {
             node aux = VariaveisGlobais.listaTodos.primeiro.prox;
-
-
+            while (aux != null && aux.meme.nMeme != numeroMeme)
+                aux = aux.prox;
+            if (aux != null)
+                AddLista(aux.meme);
         }
 
         /// <summary>

@@ -33,6 +33,16 @@ namespace fenravio
             return memes;
         }
 
+        static lista Lista(params int[] numeros)
+        {
+            var l = new lista();
+            l.criarlista();
+            foreach (int n in numeros)
+                l.AddLista(new meme { nMeme = n, jalvivio = n <= 11 || n == 43 });
+            l.atualizarNumerosMemes();
+            return l;
+        }
+
         // Each slot of a panel shows the meme at that position, and the slots past the list are empty.
         static void MostraLista(Form3 form, int n, lista l)
         {
@@ -61,6 +71,21 @@ namespace fenravio
                 MostraLista(form, 2, VariaveisGlobais.lista2);
             }
             form.Close();
+        }
+
+        [Fact]
+        public void AdicionaPeloNumeroDoCatalogo()
+        {
+            NovoJogo().Close();
+            var l = Lista(5);
+            l.AddListaPeloNumeroMeme(43);
+            l.AddListaPeloNumeroMeme(12);
+            Assert.Equal(3, l.Tam);
+            var catalogo = VariaveisGlobais.listaTodos;
+            Assert.Equal(new[] { catalogo.acharNumeroMemeNaLista(43), catalogo.acharNumeroMemeNaLista(12) }, Memes(l).Skip(1));
+            l.AddListaPeloNumeroMeme(44);
+            Assert.Equal(3, l.Tam);
+            Assert.Equal(3, Memes(l).Count);
         }
     }
 }
