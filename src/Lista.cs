@@ -296,7 +296,8 @@ namespace fenravio
 
         /// <summary>
         /// Works on the two lists passed in, not on this instance. Six is the cap because each list
-        /// has six picture slots. A full destination shows a message and nothing moves.
+        /// has six picture slots. A full destination shows a message and nothing moves; a position
+        /// that the origin does not hold moves nothing either.
         /// </summary>
         public void trocaDeLista(lista listaOrigem, lista listaDestino, int numeroDoMeme)
         {
@@ -309,7 +310,8 @@ namespace fenravio
                 meme removido = new meme();
                 removido = listaOrigem.removeLista(numeroDoMeme);
 
-                listaDestino.AddLista(removido);
+                if (removido != null)
+                    listaDestino.AddLista(removido);
             }
 
 

@@ -136,6 +136,11 @@ namespace fenravio
             Clica(form, "lista2_slot6_Click");
             Assert.Equal(5, VariaveisGlobais.lista2.Tam);
 
+            // Position 6 is not in list 2, which holds five: nothing reaches list 1.
+            var antes = Memes(VariaveisGlobais.lista1);
+            VariaveisGlobais.lista2.trocaDeLista(VariaveisGlobais.lista2, VariaveisGlobais.lista1, 6);
+            Assert.Equal(antes, Memes(VariaveisGlobais.lista1));
+
             Clica(form, "lista1_slot4_Click");
             Assert.Same(movido, Memes(VariaveisGlobais.lista2)[5]);
             MostraLista(form, 1, VariaveisGlobais.lista1);
