@@ -92,8 +92,7 @@ namespace fenravio
                     // positions 1,2.
                     atualizarNumerosMemes();
 
-                    meme removido = new meme();
-                    removido = i.meme;
+                    meme removido = i.meme;
 
                     i.meme = null;
 
@@ -279,8 +278,7 @@ namespace fenravio
 	  /// </summary>
 	  public meme acharNumeroMemeNaLista(int i)
         {
-            node aux = new node();
-            aux = primeiro.prox;
+            node aux = primeiro.prox;
 
 
             while (aux != null)
@@ -307,8 +305,7 @@ namespace fenravio
 
             else
             {
-                meme removido = new meme();
-                removido = listaOrigem.removeLista(numeroDoMeme);
+                meme removido = listaOrigem.removeLista(numeroDoMeme);
 
                 if (removido != null)
                     listaDestino.AddLista(removido);
